@@ -397,7 +397,7 @@ namespace Renveren
 				}
 				else
 				{
-					if (_s.Settings.TrackFocus && (e.Type == GuiFocus.FocusChangeType.FocusChanged || e.Type == GuiFocus.FocusChangeType.MultiTextSelectionChanged))
+					if (_s.Settings.TrackFocus && (e.Type == GuiFocus.FocusChangeType.FocusChangeEvent || e.Type == GuiFocus.FocusChangeType.MultiTextSelectionChanged))
 					{
 						Camera.Focus.GuiRectangle = e.FocusRect;
 						Camera.Focus.HasGuiChanged = true;

@@ -13,7 +13,7 @@ namespace Renveren
     /// FocusChanged with a screen rectangle. The handlers run on UI Automation callback threads, so
     /// listeners are not called on a UI thread.
     /// </summary>
-    public class Focus : IDisposable
+    public class GuiFocus : IDisposable
     {
         public class FocusChangedEventArgs : EventArgs
         {
@@ -39,7 +39,7 @@ namespace Renveren
         private bool _disposed = false;
         private Thread _registrationThread = null;
         private IReadOnlySettingsManager _settingsManager;
-        public Focus(IReadOnlySettingsManager settingsManager)
+        public GuiFocus(IReadOnlySettingsManager settingsManager)
         {
             if (settingsManager == null)
             {

@@ -67,7 +67,7 @@ namespace Renveren
 			int _id;
 			Category _category;
 			static int Id;
-			public ScopeTrace(string message, Category category, int? val)
+			public ScopeTrace(string message, Category category, int? val = null)
 			{
 				// Interlocked keeps ids unique when scopes open on several threads at once.
 				_id = Interlocked.Increment(ref Id);

@@ -10,6 +10,16 @@ namespace Renveren {
 	/// </summary>
 	public partial class SettingsForm : Form {
 		#region Fields
+		ISettingsManager _s;
+		private Input _input;
+		private Reading _reading;
+		private bool winKeyHeld = false;
+		private BiDictionary<InputAction, TextBox> _textBoxMappings = new BiDictionary<InputAction, TextBox>();
+
+		private IDictionary<CheckBox, Action<CheckBox, RenverenSettings>> checkBoxActions;
+		private IDictionary<TrackBar, Action<TrackBar, RenverenSettings>> trackBarActions;
+		private IDictionary<NumericUpDown, Action<NumericUpDown, RenverenSettings>> numericActions;
+		private IDictionary<ComboBox, Action<ComboBox, RenverenSettings>> comboActions;
 
 		private object _sync = new object();
 
@@ -171,6 +181,10 @@ namespace Renveren {
 		/// Disposes the form and its components
 		/// </summary>
 		protected override void Dispose(bool disposing) {
+			// Mono's NotifyIcon does not join components; left to its finalizer at exit, it
+			// calls into the closed display.
+			if (disposing)
+				trayIcon.Dispose();
 			// components is null when the designer created no components.
 			if (disposing && (components != null)) {
 				components.Dispose();

@@ -29,6 +29,20 @@ namespace interop.UIAutomationCore {
         void RemoveFocusChangedEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] interop.UIAutomationCore.IUIAutomationFocusChangedEventHandler handler);
     }
     
+    [System.Runtime.InteropServices.GuidAttribute("B32A92B5-BC25-4078-9C08-D7EE95C48E03")]
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [System.Runtime.InteropServices.TypeIdentifier()]
+    public interface IUIAutomationCacheRequest {
+    }
+    
+    [System.Runtime.InteropServices.GuidAttribute("D22108AA-8AC5-49A5-837B-37BBB3D7591E")]
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [System.Runtime.InteropServices.TypeIdentifier()]
+    public interface IUIAutomationElement {
+    }
+    
     [System.Runtime.InteropServices.GuidAttribute("C270F6B5-5C69-4290-9745-7A7F97169468")]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
