@@ -723,6 +723,7 @@ namespace Renveren
 					break;
 				case Keys.RMenu:
 					Camera.Move.ClickR = false;
+					MoveCursorClickRight();
 					break;
 				case Keys.RWin:
 					Camera.Move.ClickD = false;
@@ -755,7 +756,7 @@ namespace Renveren
 			int x = System.Windows.Forms.Cursor.Position.X;
 			int y = System.Windows.Forms.Cursor.Position.Y;
 
-			if (Camera.Move.ClickL)
+			if (Camera.Move.ClickR)
 			{
 				mouse_event(MOUSEEVENTF_RIGHTDOWN, x, y, 0, 0);
 			}

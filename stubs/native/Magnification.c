@@ -5,14 +5,14 @@
 
 int MagInitialize(void)
 {
-	static char last[LINE_SIZE] = "\1";
+	static char last[LINE_SIZE];
 	log_call(last, "MagInitialize", "");
 	return 1;
 }
 
 int MagUninitialize(void)
 {
-	static char last[LINE_SIZE] = "\1";
+	static char last[LINE_SIZE];
 	log_call(last, "MagUninitialize", "");
 	return 1;
 }

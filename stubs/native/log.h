@@ -1,7 +1,7 @@
 /* Shared by the native stand-ins for Magnification.dll and User32.dll (see README): each call
    writes one line naming the function and its arguments to stderr, or to the file that the
-   environment variable RENVEREN_NATIVE_LOG names, and only when the arguments differ from that
-   function's previous call, so that the per-frame loop does not flood it. */
+   environment variable RENVEREN_NATIVE_LOG names, and, for a call with arguments, only when they
+   differ from that function's previous call, so that the per-frame loop does not flood it. */
 #include <stdarg.h>
 #include <stdio.h>
 #include <stdlib.h>
@@ -17,7 +17,7 @@ static void log_call(char *last, const char *name, const char *format, ...)
 	va_start(list, format);
 	vsnprintf(args, sizeof args, format, list);
 	va_end(list);
-	if (strcmp(args, last) == 0)
+	if (*args && strcmp(args, last) == 0)
 		return;
 	strcpy(last, args);
 
