@@ -76,6 +76,10 @@ namespace Renveren.Tests
                 var box = Host.Field<TextBox>(form, "textBoxZoomInKey");
                 var keyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
 
+                // Ctrl alone only shows itself.
+                keyDown.Invoke(box, new object[] { new KeyEventArgs(Keys.ControlKey | Keys.Control) });
+                Assert.Equal("Ctrl+", box.Text);
+                Assert.Equal("Alt+D1", manager.GetBindingText(InputAction.ZoomIn));
                 keyDown.Invoke(box, new object[] { new KeyEventArgs(Keys.Control | Keys.Z) });
                 Assert.Equal("Ctrl+Z", box.Text);
                 Assert.Equal(InputAction.ZoomIn, manager.GetActionForKey(Modifiers.Control, Keys.Z));

@@ -541,13 +541,14 @@ namespace Renveren
 
 			// A press of a modifier, Esc or Backspace alone only updates the shown modifiers; a
 			// binding is stored only once some other key arrives.
-			if (e.KeyValue != 17 &&										// CTRL key
-				e.KeyValue != 91 &&										// L_WINDOWS_KEY key
-				e.KeyValue != 92 &&                                     // R_WINDOWS_KEY key
-				e.KeyValue != 18 &&										// ALT key
-				e.KeyValue != 16 &&										// SHIFT key
-				e.KeyValue != 27 &&										// ESC key
-				e.KeyValue != 8                                         // BACK key
+			// The key code alone: under Mono, KeyValue carries the modifier bits as well.
+			if ((int)e.KeyCode != 17 &&										// CTRL key
+				(int)e.KeyCode != 91 &&										// L_WINDOWS_KEY key
+				(int)e.KeyCode != 92 &&                                     // R_WINDOWS_KEY key
+				(int)e.KeyCode != 18 &&										// ALT key
+				(int)e.KeyCode != 16 &&										// SHIFT key
+				(int)e.KeyCode != 27 &&										// ESC key
+				(int)e.KeyCode != 8                                         // BACK key
 				)
 			{
 				textBox.Text += e.KeyCode.ToString();
