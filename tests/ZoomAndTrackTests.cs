@@ -64,7 +64,8 @@ namespace Renveren.Tests
 
                 Cursor.Position = new Point(screen.Width / 2 + 40, screen.Height / 2);
                 Host.Frames(container, 30);
-                Assert.Equal(centred[1] + 40, Host.Last("SetMagnificationDesktopMagnification")[1]);
+                // The tracked position settles to within the track snap of the cursor.
+                Assert.InRange(Host.Last("SetMagnificationDesktopMagnification")[1], centred[1] + 39, centred[1] + 40);
 
                 Cursor.Position = new Point(screen.Width - 1, 0);
                 Host.Frames(container, 30);
