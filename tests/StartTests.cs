@@ -62,6 +62,10 @@ namespace Renveren.Tests
                 Host.Field<ToolStripMenuItem>(form, "restoreDefaultSettingsToolStripMenuItem").PerformClick();
                 Assert.Equal(2, amount.Value);
                 Assert.False(manager.Settings.ProVersion);
+
+                // The "More" label beside the amount slider steps it up, as "Less" steps it down.
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Host.Field<Label>(form, "labelZoomAmountMore"), new object[] { EventArgs.Empty });
+                Assert.Equal(3, manager.Settings.ZoomAmount.Mode);
             }
         }
 

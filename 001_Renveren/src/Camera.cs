@@ -16,7 +16,7 @@ namespace Renveren
 		private GuiFocus _guiFocus;
 
 		[DllImport("User32.dll", CharSet = CharSet.Auto, CallingConvention = CallingConvention.StdCall)]
-		public static extern void mouse_event(long dwFlags, long dx, long dy, long cButtons, long dwExtraInfo);
+		public static extern void mouse_event(uint dwFlags, int dx, int dy, uint cButtons, UIntPtr dwExtraInfo);
 		
 		private const int MOUSEEVENTF_LEFTDOWN = 0x02;
 		private const int MOUSEEVENTF_LEFTUP = 0x04;
@@ -743,11 +743,11 @@ namespace Renveren
 
 			if (Camera.Move.ClickL)
 			{
-				mouse_event(MOUSEEVENTF_LEFTDOWN, x, y, 0, 0);
+				mouse_event(MOUSEEVENTF_LEFTDOWN, x, y, 0, UIntPtr.Zero);
 			}
 			else
 			{
-				mouse_event(MOUSEEVENTF_LEFTUP, x, y, 0, 0);
+				mouse_event(MOUSEEVENTF_LEFTUP, x, y, 0, UIntPtr.Zero);
 			}
 		}
 
@@ -758,11 +758,11 @@ namespace Renveren
 
 			if (Camera.Move.ClickR)
 			{
-				mouse_event(MOUSEEVENTF_RIGHTDOWN, x, y, 0, 0);
+				mouse_event(MOUSEEVENTF_RIGHTDOWN, x, y, 0, UIntPtr.Zero);
 			}
 			else
 			{
-				mouse_event(MOUSEEVENTF_RIGHTUP, x, y, 0, 0);
+				mouse_event(MOUSEEVENTF_RIGHTUP, x, y, 0, UIntPtr.Zero);
 			}
 		}
 
@@ -865,9 +865,9 @@ namespace Renveren
 					if (!Camera.Move.Left || !Camera.Move.Right)
 					{
 						if (Camera.Move.Left)
-							keyAngle = 180f;
+							keyAngle = 270f;
 						else if (Camera.Move.Right)
-							keyAngle = 360f;
+							keyAngle = 90f;
 					}
 
 					doUpdate = true; // resets inertia & cursor speed if keys are moved

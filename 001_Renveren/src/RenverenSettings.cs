@@ -348,9 +348,10 @@ namespace Renveren
 
         public RenverenSettings DeepCopy()
         {
-            // MemberwiseClone shares the Bindings list with the original, so editing it affects
-            // both. Only the four cyclers get their own copies.
+            // The Bindings list and the four cyclers get their own copies, so editing the copy
+            // leaves the original as it was.
             RenverenSettings gs = (RenverenSettings)MemberwiseClone();
+            gs.Bindings = new List<KeyBinding>(Bindings);
             gs.ZoomSpeedActual = ZoomSpeedActual.ShallowCopy();
             gs.ZoomAmountActual = ZoomAmountActual.ShallowCopy();
             gs.CurrentTrackModeActual = CurrentTrackModeActual.ShallowCopy();

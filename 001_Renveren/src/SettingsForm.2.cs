@@ -220,6 +220,12 @@ namespace Renveren
 				trackBarZoomAmount.Value -= 1;
 		}
 
+		private void labelZoomAmountMore_Click(object sender, EventArgs e)
+		{
+			if (trackBarZoomAmount.Value < 4)
+				trackBarZoomAmount.Value += 1;
+		}
+
 		private void numericAutoZoomTime_ValueChanged(object sender, EventArgs e)
 		{
 			// The spin box value is a decimal, stored as float seconds; the last zoom time is
@@ -634,6 +640,7 @@ namespace Renveren
 		#region SystemTray Menus
 		private void trayIcon_DoubleClick(object sender, EventArgs e)
 		{
+			Show();
 			ShowInTaskbar = true;
 			WindowState = FormWindowState.Normal;
 		}

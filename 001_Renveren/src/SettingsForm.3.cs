@@ -381,6 +381,7 @@ this.labelZoomAmountMore.Size = new System.Drawing.Size(50, 22);
 this.labelZoomAmountMore.TabIndex = 14;
 this.labelZoomAmountMore.Text = "More";
 this.labelZoomAmountMore.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+this.labelZoomAmountMore.Click += new System.EventHandler(this.labelZoomAmountMore_Click);
 // 
 // groupBoxColourMode
 // 

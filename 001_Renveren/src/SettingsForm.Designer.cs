@@ -52,55 +52,55 @@ namespace Renveren
         {
             this.checkBoxActions = new Dictionary<CheckBox, Action<CheckBox, RenverenSettings>>()
             {
-                {this.checkBoxAutoZoomOut, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.AutoZoomOut : s.Flags ^= RenverenSettingsFlags.AutoZoomOut},
-                {this.checkBoxClampEdge,  (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.ClampToEdgeModeOn : s.Flags ^= RenverenSettingsFlags.ClampToEdgeModeOn},
-                {this.checkBoxPushEdge, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.PushToEdgeModeOn : s.Flags ^= RenverenSettingsFlags.PushToEdgeModeOn},                
-                {this.checkBoxColourContrastInvert, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.ColourInvertContrastMode : s.Flags ^= RenverenSettingsFlags.ColourInvertContrastMode},                
-                {this.checkBoxColourAdjustSimulate, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.SimulateColour : s.Flags ^= RenverenSettingsFlags.SimulateColour},                
-                {this.checkBoxColourSameAsZoomSpeed, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.ColourTransitionSameAsZoomTransition : s.Flags ^= RenverenSettingsFlags.ColourTransitionSameAsZoomTransition},
-                {this.checkBoxKeyboardEnabled, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.KeyboardEnabled : s.Flags ^= RenverenSettingsFlags.KeyboardEnabled},                
-                {this.checkBoxMouseAccelerate, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.MouseAccelerationOn : s.Flags ^= RenverenSettingsFlags.MouseAccelerationOn},
-                {this.checkBoxMouseAltKey, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.MouseUseAltKey : s.Flags ^= RenverenSettingsFlags.MouseUseAltKey},
-                {this.checkBoxPartyMode, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.PartyMode : s.Flags ^= RenverenSettingsFlags.PartyMode},                
-                {this.checkBoxProVersion, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.ProVersion : s.Flags ^= RenverenSettingsFlags.ProVersion},                
-                {this.checkBoxMouseCtrlKey, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.MouseUseCtrlKey : s.Flags ^= RenverenSettingsFlags.MouseUseCtrlKey},                
-                {this.checkBoxMouseFlip, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.MouseFlipDirection : s.Flags ^= RenverenSettingsFlags.MouseFlipDirection},
-                {this.checkBoxMouseShiftKey, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.MouseUseShiftKey : s.Flags ^= RenverenSettingsFlags.MouseUseShiftKey},
-                {this.checkBoxMouseWinKey, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.MouseUseWinKey : s.Flags ^= RenverenSettingsFlags.MouseUseWinKey},
-                {this.checkBoxTrackFocus, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.TrackingFocusChanges : s.Flags ^= RenverenSettingsFlags.TrackingFocusChanges},
-                {this.checkBoxTrackSameAsZoomSpeed, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.TrackingTransitionSameAsZoomTransition : s.Flags ^= RenverenSettingsFlags.TrackingTransitionSameAsZoomTransition},
-                {this.checkBoxTrackScreen, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.TrackingActiveScreenChanges : s.Flags ^= RenverenSettingsFlags.TrackingActiveScreenChanges},
-                {this.checkBoxTrackTyping, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.TrackingTextInput : s.Flags ^= RenverenSettingsFlags.TrackingTextInput},                
-                {this.checkBoxColourInclude1, (a, s) => s.ColourAdjustType = a.Checked ? s.ColourAdjustType |= ColourMode.Tint : s.ColourAdjustType ^= ColourMode.Tint},
-                {this.checkBoxColourInclude2, (a, s) => s.ColourAdjustType = a.Checked ? s.ColourAdjustType |= ColourMode.Contrast : s.ColourAdjustType ^= ColourMode.Contrast},
-                {this.checkBoxColourInclude3, (a, s) => s.ColourAdjustType = a.Checked ? s.ColourAdjustType |= ColourMode.Invert : s.ColourAdjustType ^= ColourMode.Invert},
-                {this.checkBoxColourInclude4, (a, s) => s.ColourAdjustType = a.Checked ? s.ColourAdjustType |= ColourMode.Grayscale : s.ColourAdjustType ^= ColourMode.Grayscale},
-                {this.checkBoxColourInclude5, (a, s) => s.ColourAdjustType = a.Checked ? s.ColourAdjustType |= ColourMode.None : s.ColourAdjustType ^= ColourMode.None},                
-                {this.checkBoxAmountInclude0, (a, s) => s.ZoomAmountModes = a.Checked ? s.ZoomAmountModes |= ZoomAmountType.Custom : s.ZoomAmountModes ^= ZoomAmountType.Custom},
-                {this.checkBoxAmountInclude1, (a, s) => s.ZoomAmountModes = a.Checked ? s.ZoomAmountModes |= ZoomAmountType.Low : s.ZoomAmountModes ^= ZoomAmountType.Low},
-                {this.checkBoxAmountInclude2, (a, s) => s.ZoomAmountModes = a.Checked ? s.ZoomAmountModes |= ZoomAmountType.Medium : s.ZoomAmountModes ^= ZoomAmountType.Medium},
-                {this.checkBoxAmountInclude3, (a, s) => s.ZoomAmountModes = a.Checked ? s.ZoomAmountModes |= ZoomAmountType.High : s.ZoomAmountModes ^= ZoomAmountType.High},
-                {this.checkBoxAmountInclude4, (a, s) => s.ZoomAmountModes = a.Checked ? s.ZoomAmountModes |= ZoomAmountType.Extreme : s.ZoomAmountModes ^= ZoomAmountType.Extreme},                
-                {this.checkBoxSpeedInclude0, (a, s) => s.ZoomTransitionModes = a.Checked ? s.ZoomTransitionModes |= ZoomTransitionType.Custom : s.ZoomTransitionModes ^= ZoomTransitionType.Custom},
-                {this.checkBoxSpeedInclude1, (a, s) => s.ZoomTransitionModes = a.Checked ? s.ZoomTransitionModes |= ZoomTransitionType.Instant : s.ZoomTransitionModes ^= ZoomTransitionType.Instant},
-                {this.checkBoxSpeedInclude2, (a, s) => s.ZoomTransitionModes = a.Checked ? s.ZoomTransitionModes |= ZoomTransitionType.Fast : s.ZoomTransitionModes ^= ZoomTransitionType.Fast},
-                {this.checkBoxSpeedInclude3, (a, s) => s.ZoomTransitionModes = a.Checked ? s.ZoomTransitionModes |= ZoomTransitionType.Medium : s.ZoomTransitionModes ^= ZoomTransitionType.Medium},
-                {this.checkBoxSpeedInclude4, (a, s) => s.ZoomTransitionModes = a.Checked ? s.ZoomTransitionModes |= ZoomTransitionType.Slow : s.ZoomTransitionModes ^= ZoomTransitionType.Slow},                
-                {this.checkBoxTrackInclude1, (a, s) => s.TrackingTupeModes = a.Checked ? s.TrackingTupeModes |= TrackingType.All : s.TrackingTupeModes ^= TrackingType.All},
-                {this.checkBoxTrackInclude2, (a, s) => s.TrackingTupeModes = a.Checked ? s.TrackingTupeModes |= TrackingType.Caret : s.TrackingTupeModes ^= TrackingType.Caret},
-                {this.checkBoxTrackInclude3, (a, s) => s.TrackingTupeModes = a.Checked ? s.TrackingTupeModes |= TrackingType.Mouse : s.TrackingTupeModes ^= TrackingType.Mouse},
-                {this.checkBoxTrackInclude4, (a, s) => s.TrackingTupeModes = a.Checked ? s.TrackingTupeModes |= TrackingType.None : s.TrackingTupeModes ^= TrackingType.None},                
-                {this.checkBoxCursorKeysW, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.CursorKeysEnableWASD : s.Flags ^= RenverenSettingsFlags.CursorKeysEnableWASD},
-                {this.checkBoxCursorKeysD, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.CursorKeysEnableWASD : s.Flags ^= RenverenSettingsFlags.CursorKeysEnableWASD},
-                {this.checkBoxCursorKeysA, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.CursorKeysEnableWASD : s.Flags ^= RenverenSettingsFlags.CursorKeysEnableWASD},
-                {this.checkBoxCursorKeysS, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.CursorKeysEnableWASD : s.Flags ^= RenverenSettingsFlags.CursorKeysEnableWASD},                
-                {this.checkBoxCursorKeysWASD, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.CursorKeysEnableWASD : s.Flags ^= RenverenSettingsFlags.CursorKeysEnableWASD},
-                {this.checkBoxCursorKeysArrows, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.CursorKeysEnableArrows : s.Flags ^= RenverenSettingsFlags.CursorKeysEnableArrows},                
-                {this.checkBoxCursorKeysAlt, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.CursorKeysEnableModifierAlt : s.Flags ^= RenverenSettingsFlags.CursorKeysEnableModifierAlt},
-                {this.checkBoxCursorKeysControl, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.CursorKeysEnableModifierControl : s.Flags ^= RenverenSettingsFlags.CursorKeysEnableModifierControl},
-                {this.checkBoxCursorKeysShift, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.CursorKeysEnableModifierShift : s.Flags ^= RenverenSettingsFlags.CursorKeysEnableModifierShift},
-                {this.checkBox1, (a, s) => s.ReadingModeMovements = a.Checked ? s.ReadingModeMovements |= ReadingModeMovement.Down: s.ReadingModeMovements ^= ReadingModeMovement.Down},
-                {this.checkBox3, (a, s) => s.ReadingModeMovements = a.Checked ? s.ReadingModeMovements |= ReadingModeMovement.Up: s.ReadingModeMovements ^= ReadingModeMovement.Up}                                
+                {this.checkBoxAutoZoomOut, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.AutoZoomOut : s.Flags &= ~RenverenSettingsFlags.AutoZoomOut},
+                {this.checkBoxClampEdge,  (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.ClampToEdgeModeOn : s.Flags &= ~RenverenSettingsFlags.ClampToEdgeModeOn},
+                {this.checkBoxPushEdge, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.PushToEdgeModeOn : s.Flags &= ~RenverenSettingsFlags.PushToEdgeModeOn},                
+                {this.checkBoxColourContrastInvert, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.ColourInvertContrastMode : s.Flags &= ~RenverenSettingsFlags.ColourInvertContrastMode},                
+                {this.checkBoxColourAdjustSimulate, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.SimulateColour : s.Flags &= ~RenverenSettingsFlags.SimulateColour},                
+                {this.checkBoxColourSameAsZoomSpeed, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.ColourTransitionSameAsZoomTransition : s.Flags &= ~RenverenSettingsFlags.ColourTransitionSameAsZoomTransition},
+                {this.checkBoxKeyboardEnabled, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.KeyboardEnabled : s.Flags &= ~RenverenSettingsFlags.KeyboardEnabled},                
+                {this.checkBoxMouseAccelerate, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.MouseAccelerationOn : s.Flags &= ~RenverenSettingsFlags.MouseAccelerationOn},
+                {this.checkBoxMouseAltKey, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.MouseUseAltKey : s.Flags &= ~RenverenSettingsFlags.MouseUseAltKey},
+                {this.checkBoxPartyMode, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.PartyMode : s.Flags &= ~RenverenSettingsFlags.PartyMode},                
+                {this.checkBoxProVersion, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.ProVersion : s.Flags &= ~RenverenSettingsFlags.ProVersion},                
+                {this.checkBoxMouseCtrlKey, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.MouseUseCtrlKey : s.Flags &= ~RenverenSettingsFlags.MouseUseCtrlKey},                
+                {this.checkBoxMouseFlip, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.MouseFlipDirection : s.Flags &= ~RenverenSettingsFlags.MouseFlipDirection},
+                {this.checkBoxMouseShiftKey, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.MouseUseShiftKey : s.Flags &= ~RenverenSettingsFlags.MouseUseShiftKey},
+                {this.checkBoxMouseWinKey, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.MouseUseWinKey : s.Flags &= ~RenverenSettingsFlags.MouseUseWinKey},
+                {this.checkBoxTrackFocus, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.TrackingFocusChanges : s.Flags &= ~RenverenSettingsFlags.TrackingFocusChanges},
+                {this.checkBoxTrackSameAsZoomSpeed, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.TrackingTransitionSameAsZoomTransition : s.Flags &= ~RenverenSettingsFlags.TrackingTransitionSameAsZoomTransition},
+                {this.checkBoxTrackScreen, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.TrackingActiveScreenChanges : s.Flags &= ~RenverenSettingsFlags.TrackingActiveScreenChanges},
+                {this.checkBoxTrackTyping, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.TrackingTextInput : s.Flags &= ~RenverenSettingsFlags.TrackingTextInput},                
+                {this.checkBoxColourInclude1, (a, s) => s.ColourAdjustType = a.Checked ? s.ColourAdjustType |= ColourMode.Tint : s.ColourAdjustType &= ~ColourMode.Tint},
+                {this.checkBoxColourInclude2, (a, s) => s.ColourAdjustType = a.Checked ? s.ColourAdjustType |= ColourMode.Contrast : s.ColourAdjustType &= ~ColourMode.Contrast},
+                {this.checkBoxColourInclude3, (a, s) => s.ColourAdjustType = a.Checked ? s.ColourAdjustType |= ColourMode.Invert : s.ColourAdjustType &= ~ColourMode.Invert},
+                {this.checkBoxColourInclude4, (a, s) => s.ColourAdjustType = a.Checked ? s.ColourAdjustType |= ColourMode.Grayscale : s.ColourAdjustType &= ~ColourMode.Grayscale},
+                {this.checkBoxColourInclude5, (a, s) => s.ColourAdjustType = a.Checked ? s.ColourAdjustType |= ColourMode.None : s.ColourAdjustType &= ~ColourMode.None},                
+                {this.checkBoxAmountInclude0, (a, s) => s.ZoomAmountModes = a.Checked ? s.ZoomAmountModes |= ZoomAmountType.Custom : s.ZoomAmountModes &= ~ZoomAmountType.Custom},
+                {this.checkBoxAmountInclude1, (a, s) => s.ZoomAmountModes = a.Checked ? s.ZoomAmountModes |= ZoomAmountType.Low : s.ZoomAmountModes &= ~ZoomAmountType.Low},
+                {this.checkBoxAmountInclude2, (a, s) => s.ZoomAmountModes = a.Checked ? s.ZoomAmountModes |= ZoomAmountType.Medium : s.ZoomAmountModes &= ~ZoomAmountType.Medium},
+                {this.checkBoxAmountInclude3, (a, s) => s.ZoomAmountModes = a.Checked ? s.ZoomAmountModes |= ZoomAmountType.High : s.ZoomAmountModes &= ~ZoomAmountType.High},
+                {this.checkBoxAmountInclude4, (a, s) => s.ZoomAmountModes = a.Checked ? s.ZoomAmountModes |= ZoomAmountType.Extreme : s.ZoomAmountModes &= ~ZoomAmountType.Extreme},                
+                {this.checkBoxSpeedInclude0, (a, s) => s.ZoomTransitionModes = a.Checked ? s.ZoomTransitionModes |= ZoomTransitionType.Custom : s.ZoomTransitionModes &= ~ZoomTransitionType.Custom},
+                {this.checkBoxSpeedInclude1, (a, s) => s.ZoomTransitionModes = a.Checked ? s.ZoomTransitionModes |= ZoomTransitionType.Instant : s.ZoomTransitionModes &= ~ZoomTransitionType.Instant},
+                {this.checkBoxSpeedInclude2, (a, s) => s.ZoomTransitionModes = a.Checked ? s.ZoomTransitionModes |= ZoomTransitionType.Fast : s.ZoomTransitionModes &= ~ZoomTransitionType.Fast},
+                {this.checkBoxSpeedInclude3, (a, s) => s.ZoomTransitionModes = a.Checked ? s.ZoomTransitionModes |= ZoomTransitionType.Medium : s.ZoomTransitionModes &= ~ZoomTransitionType.Medium},
+                {this.checkBoxSpeedInclude4, (a, s) => s.ZoomTransitionModes = a.Checked ? s.ZoomTransitionModes |= ZoomTransitionType.Slow : s.ZoomTransitionModes &= ~ZoomTransitionType.Slow},                
+                {this.checkBoxTrackInclude1, (a, s) => s.TrackingTupeModes = a.Checked ? s.TrackingTupeModes |= TrackingType.All : s.TrackingTupeModes &= ~TrackingType.All},
+                {this.checkBoxTrackInclude2, (a, s) => s.TrackingTupeModes = a.Checked ? s.TrackingTupeModes |= TrackingType.Caret : s.TrackingTupeModes &= ~TrackingType.Caret},
+                {this.checkBoxTrackInclude3, (a, s) => s.TrackingTupeModes = a.Checked ? s.TrackingTupeModes |= TrackingType.Mouse : s.TrackingTupeModes &= ~TrackingType.Mouse},
+                {this.checkBoxTrackInclude4, (a, s) => s.TrackingTupeModes = a.Checked ? s.TrackingTupeModes |= TrackingType.None : s.TrackingTupeModes &= ~TrackingType.None},                
+                {this.checkBoxCursorKeysW, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.CursorKeysEnableWASD : s.Flags &= ~RenverenSettingsFlags.CursorKeysEnableWASD},
+                {this.checkBoxCursorKeysD, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.CursorKeysEnableWASD : s.Flags &= ~RenverenSettingsFlags.CursorKeysEnableWASD},
+                {this.checkBoxCursorKeysA, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.CursorKeysEnableWASD : s.Flags &= ~RenverenSettingsFlags.CursorKeysEnableWASD},
+                {this.checkBoxCursorKeysS, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.CursorKeysEnableWASD : s.Flags &= ~RenverenSettingsFlags.CursorKeysEnableWASD},                
+                {this.checkBoxCursorKeysWASD, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.CursorKeysEnableWASD : s.Flags &= ~RenverenSettingsFlags.CursorKeysEnableWASD},
+                {this.checkBoxCursorKeysArrows, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.CursorKeysEnableArrows : s.Flags &= ~RenverenSettingsFlags.CursorKeysEnableArrows},                
+                {this.checkBoxCursorKeysAlt, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.CursorKeysEnableModifierAlt : s.Flags &= ~RenverenSettingsFlags.CursorKeysEnableModifierAlt},
+                {this.checkBoxCursorKeysControl, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.CursorKeysEnableModifierControl : s.Flags &= ~RenverenSettingsFlags.CursorKeysEnableModifierControl},
+                {this.checkBoxCursorKeysShift, (a, s) => s.Flags = a.Checked ? s.Flags |= RenverenSettingsFlags.CursorKeysEnableModifierShift : s.Flags &= ~RenverenSettingsFlags.CursorKeysEnableModifierShift},
+                {this.checkBox1, (a, s) => s.ReadingModeMovements = a.Checked ? s.ReadingModeMovements |= ReadingModeMovement.Down: s.ReadingModeMovements &= ~ReadingModeMovement.Down},
+                {this.checkBox3, (a, s) => s.ReadingModeMovements = a.Checked ? s.ReadingModeMovements |= ReadingModeMovement.Up: s.ReadingModeMovements &= ~ReadingModeMovement.Up}                                
             };
         }
 
@@ -205,12 +205,12 @@ namespace Renveren
             if (cam == (ColourMode.Tint))
             {
                 this.radioButtonColourMode5.Checked = true;
-                this.checkBoxColourInclude5.Enabled = true;
+                this.checkBoxColourInclude1.Enabled = true;
             }
             else if (cam == (ColourMode.Contrast))
             {
                 this.radioButtonColourMode4.Checked = true;
-                this.checkBoxColourInclude4.Enabled = true;
+                this.checkBoxColourInclude2.Enabled = true;
             }
             else if (cam == (ColourMode.Invert))
             {
@@ -220,12 +220,12 @@ namespace Renveren
             else if (cam == (ColourMode.Grayscale))
             {
                 this.radioButtonColourMode2.Checked = true;
-                this.checkBoxColourInclude2.Enabled = true;
+                this.checkBoxColourInclude4.Enabled = true;
             } 
             else if (cam == (ColourMode.None))
             {
                 this.radioButtonColourMode1.Checked = true;
-                this.checkBoxColourInclude1.Enabled = true;
+                this.checkBoxColourInclude5.Enabled = true;
             }
             else //custom
             {

@@ -115,8 +115,6 @@ namespace Renveren
 			return binding == null ? "None" : binding.ToString();
 		}
 
-		// DeepCopy shares the Bindings list, so the bindings are changed in a new list, which
-		// leaves the saved settings' list as it was.
 		public void SetNewBinding(KeyBinding binding)
 		{
 			ModifySetting(s => { s.Bindings = s.Bindings.Where(b => b.Action != binding.Action).Concat(new[] { binding }).ToList(); });

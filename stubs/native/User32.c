@@ -34,10 +34,10 @@ int SetLayeredWindowAttributes(void *hwnd, unsigned int key, unsigned char alpha
 	return 1;
 }
 
-void mouse_event(int64_t flags, int64_t dx, int64_t dy, int64_t buttons, int64_t extraInfo)
+void mouse_event(uint32_t flags, int32_t dx, int32_t dy, uint32_t buttons, uintptr_t extraInfo)
 {
 	static char last[LINE_SIZE];
-	log_call(last, "mouse_event", "%lld %lld %lld %lld %lld", (long long)flags, (long long)dx, (long long)dy, (long long)buttons, (long long)extraInfo);
+	log_call(last, "mouse_event", "%u %d %d %u %llu", flags, dx, dy, buttons, (unsigned long long)extraInfo);
 }
 
 int GetGUIThreadInfo(void *thread, GUITHREADINFO *info)
