@@ -64,8 +64,7 @@ namespace Renveren.Tests
 
                 Cursor.Position = new Point(screen.Width / 2 + 40, screen.Height / 2);
                 Host.Frames(container, 30);
-                // The tracked position settles to within the track snap of the cursor.
-                Assert.InRange(Host.Last("SetMagnificationDesktopMagnification")[1], centred[1] + 39, centred[1] + 40);
+                Assert.Equal(centred[1] + 40, Host.Last("SetMagnificationDesktopMagnification")[1]);
 
                 Cursor.Position = new Point(screen.Width - 1, 0);
                 Host.Frames(container, 30);
@@ -80,11 +79,17 @@ namespace Renveren.Tests
             using (var container = Host.Start(s => { Host.Instant(s); s.ZoomOffAuto = true; s.ZoomOffTimeSeconds = 0.3f; }))
             {
                 var camera = container.Resolve<Camera>();
+                var screen = Screen.PrimaryScreen.Bounds;
+                Cursor.Position = new Point(screen.Width / 2, screen.Height / 2);
                 // As ticking the box does: the time counts from then.
                 container.Resolve<ISettingsManager>().SetLastZoomTime();
                 Host.Press(Keys.D1, Keys.Menu, 64);
                 Host.Frames(container, 5);
                 Assert.True(camera.ZoomFactor > 1);
+
+                // Tracking the moved pointer settles, so it no longer renews the time.
+                Cursor.Position = new Point(screen.Width / 2 + 40, screen.Height / 2);
+                Host.Frames(container, 30);
 
                 Thread.Sleep(400);
                 Host.Frames(container, 5);

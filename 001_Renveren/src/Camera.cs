@@ -1573,9 +1573,9 @@ namespace Renveren
 
 			Vector change = Camera.Track.Velocity * trackChange;
 
-			// If this frame's step is no larger than the snap distance, the position lands exactly
-			// on the target so Track.HasChanged can become false.
-			if (change.Length > Camera.Track.Snap)
+			// Within the snap distance of the target, the position lands exactly on it so
+			// Track.HasChanged can become false.
+			if (Vector.Subtract(new Vector(Camera.Track.Target.X, Camera.Track.Target.Y), Camera.Track.Position).Length > Camera.Track.Snap)
 			{
 				Camera.Track.Position += change * (float)dt;
 			}
