@@ -1558,6 +1558,7 @@ namespace Renveren
 			}
 
 			Camera.Track.Velocity = Vector.Subtract(new Vector(Camera.Track.Target.X, Camera.Track.Target.Y), Camera.Track.Position);
+			double distance = Camera.Track.Velocity.Length;
 
 			// Track.Snap is added so the position keeps moving at least at snap speed near the
 			// target instead of easing forever.
@@ -1575,7 +1576,7 @@ namespace Renveren
 
 			// Within the snap distance of the target, the position lands exactly on it so
 			// Track.HasChanged can become false.
-			if (Vector.Subtract(new Vector(Camera.Track.Target.X, Camera.Track.Target.Y), Camera.Track.Position).Length > Camera.Track.Snap)
+			if (distance > Camera.Track.Snap)
 			{
 				Camera.Track.Position += change * (float)dt;
 			}
