@@ -23,7 +23,7 @@ this.checkBoxTrackInclude4.Text = "     ";
 this.checkBoxTrackInclude4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 this.toolTip1.SetToolTip(this.checkBoxTrackInclude4, "Include \'Key Combo Mode\' in cycle list");
 this.checkBoxTrackInclude4.UseVisualStyleBackColor = false;
-this.checkBoxTrackInclude4.CheckedChanged += new System.EventHandler(this.windowProc);
+this.checkBoxTrackInclude4.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
 // 
 // checkBoxTrackSameAsZoomSpeed
 // 
@@ -39,7 +39,7 @@ this.checkBoxTrackSameAsZoomSpeed.TabIndex = 1;
 this.checkBoxTrackSameAsZoomSpeed.Text = "Locked";
 this.toolTip1.SetToolTip(this.checkBoxTrackSameAsZoomSpeed, "Lock \'Track Speed\' to \'Zoom Speed\'");
 this.checkBoxTrackSameAsZoomSpeed.UseVisualStyleBackColor = true;
-this.checkBoxTrackSameAsZoomSpeed.CheckStateChanged += new System.EventHandler(this.windowProc);
+this.checkBoxTrackSameAsZoomSpeed.CheckStateChanged += new System.EventHandler(this.settingControl_Changed);
 // 
 // checkBoxTrackScreen
 // 
@@ -55,7 +55,7 @@ this.checkBoxTrackScreen.TabIndex = 3;
 this.checkBoxTrackScreen.Text = "Track Screen";
 this.toolTip1.SetToolTip(this.checkBoxTrackScreen, "Track screen that has focus");
 this.checkBoxTrackScreen.UseVisualStyleBackColor = true;
-this.checkBoxTrackScreen.CheckedChanged += new System.EventHandler(this.windowProc);
+this.checkBoxTrackScreen.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
 // 
 // checkBoxTrackTyping
 // 
@@ -70,7 +70,7 @@ this.checkBoxTrackTyping.TabIndex = 0;
 this.checkBoxTrackTyping.Text = "Track Typing";
 this.toolTip1.SetToolTip(this.checkBoxTrackTyping, "Track typing caret");
 this.checkBoxTrackTyping.UseVisualStyleBackColor = true;
-this.checkBoxTrackTyping.CheckedChanged += new System.EventHandler(this.windowProc);
+this.checkBoxTrackTyping.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
 // 
 // comboBoxColourAdjustType
 // 
@@ -88,7 +88,7 @@ this.comboBoxColourAdjustType.Margin = new System.Windows.Forms.Padding(2);
 this.comboBoxColourAdjustType.Name = "comboBoxColourAdjustType";
 this.comboBoxColourAdjustType.Size = new System.Drawing.Size(117, 24);
 this.comboBoxColourAdjustType.TabIndex = 5;
-this.comboBoxColourAdjustType.SelectedIndexChanged += new System.EventHandler(this.windowProc);
+this.comboBoxColourAdjustType.SelectedIndexChanged += new System.EventHandler(this.settingControl_Changed);
 // 
 // comboBoxColourInvertType
 // 
@@ -104,7 +104,7 @@ this.comboBoxColourInvertType.Margin = new System.Windows.Forms.Padding(2);
 this.comboBoxColourInvertType.Name = "comboBoxColourInvertType";
 this.comboBoxColourInvertType.Size = new System.Drawing.Size(102, 24);
 this.comboBoxColourInvertType.TabIndex = 2;
-this.comboBoxColourInvertType.SelectedIndexChanged += new System.EventHandler(this.windowProc);
+this.comboBoxColourInvertType.SelectedIndexChanged += new System.EventHandler(this.settingControl_Changed);
 // 
 // comboBoxRenderType
 // 
@@ -121,7 +121,7 @@ this.comboBoxRenderType.Margin = new System.Windows.Forms.Padding(2);
 this.comboBoxRenderType.Name = "comboBoxRenderType";
 this.comboBoxRenderType.Size = new System.Drawing.Size(149, 24);
 this.comboBoxRenderType.TabIndex = 3;
-this.comboBoxRenderType.SelectedIndexChanged += new System.EventHandler(this.windowProc);
+this.comboBoxRenderType.SelectedIndexChanged += new System.EventHandler(this.settingControl_Changed);
 // 
 // contextMenuClose
 // 
@@ -520,7 +520,7 @@ this.numericColourContrastAmount.Value = new decimal(new int[] {
         0,
         0,
         65536});
-this.numericColourContrastAmount.ValueChanged += new System.EventHandler(this.windowProc);
+this.numericColourContrastAmount.ValueChanged += new System.EventHandler(this.settingControl_Changed);
 // 
 // labelColourContrastAmount
 // 
@@ -555,7 +555,7 @@ this.trackBarColourContrast.Name = "trackBarColourContrast";
 this.trackBarColourContrast.Size = new System.Drawing.Size(155, 24);
 this.trackBarColourContrast.TabIndex = 12;
 this.trackBarColourContrast.TickStyle = System.Windows.Forms.TickStyle.None;
-this.trackBarColourContrast.Scroll += new System.EventHandler(this.windowProc);
+this.trackBarColourContrast.Scroll += new System.EventHandler(this.settingControl_Changed);
 // 
 // tableLayoutPanel5
 // 
@@ -621,7 +621,7 @@ this.numericColourInvertSaturation.Value = new decimal(new int[] {
         0,
         0,
         65536});
-this.numericColourInvertSaturation.ValueChanged += new System.EventHandler(this.windowProc);
+this.numericColourInvertSaturation.ValueChanged += new System.EventHandler(this.settingControl_Changed);
 // 
 // labelColourInvertSaturation
 // 
@@ -721,7 +721,7 @@ this.numericColourAdjustAmount.Value = new decimal(new int[] {
         0,
         0,
         65536});
-this.numericColourAdjustAmount.ValueChanged += new System.EventHandler(this.windowProc);
+this.numericColourAdjustAmount.ValueChanged += new System.EventHandler(this.settingControl_Changed);
 // 
 // labelColourAdjust
 // 
@@ -806,7 +806,7 @@ this.numericColourTintAmount.Value = new decimal(new int[] {
         0,
         0,
         65536});
-this.numericColourTintAmount.ValueChanged += new System.EventHandler(this.windowProc);
+this.numericColourTintAmount.ValueChanged += new System.EventHandler(this.settingControl_Changed);
 // 
 // labelColourTintAmount
 // 
@@ -828,7 +828,7 @@ this.trackBarColourTint.Name = "trackBarColourTint";
 this.trackBarColourTint.Size = new System.Drawing.Size(171, 24);
 this.trackBarColourTint.TabIndex = 9;
 this.trackBarColourTint.TickStyle = System.Windows.Forms.TickStyle.None;
-this.trackBarColourTint.ValueChanged += new System.EventHandler(this.windowProc);
+this.trackBarColourTint.ValueChanged += new System.EventHandler(this.settingControl_Changed);
 // 
 // panelColourModeToggle
 // 

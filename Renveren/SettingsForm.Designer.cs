@@ -367,7 +367,7 @@ namespace Renveren
             this.checkBoxAddFrame.Text = "Frame Edge";
             this.toolTip1.SetToolTip(this.checkBoxAddFrame, "Add frame to edge of screen");
             this.checkBoxAddFrame.UseVisualStyleBackColor = true;
-            this.checkBoxAddFrame.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxAddFrame.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxAmountInclude0
             // 
@@ -387,7 +387,7 @@ namespace Renveren
             this.checkBoxAmountInclude0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxAmountInclude0, "Include \'Tiny\' amount in cycle list");
             this.checkBoxAmountInclude0.UseVisualStyleBackColor = true;
-            this.checkBoxAmountInclude0.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxAmountInclude0.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxAmountInclude1
             // 
@@ -405,7 +405,7 @@ namespace Renveren
             this.checkBoxAmountInclude1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxAmountInclude1, "Include \'Small\' amount in cycle list");
             this.checkBoxAmountInclude1.UseVisualStyleBackColor = true;
-            this.checkBoxAmountInclude1.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxAmountInclude1.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxAmountInclude2
             // 
@@ -425,7 +425,7 @@ namespace Renveren
             this.checkBoxAmountInclude2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxAmountInclude2, "Include \'Medium\' amount in cycle list");
             this.checkBoxAmountInclude2.UseVisualStyleBackColor = true;
-            this.checkBoxAmountInclude2.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxAmountInclude2.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxAmountInclude3
             // 
@@ -443,7 +443,7 @@ namespace Renveren
             this.checkBoxAmountInclude3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxAmountInclude3, "Include \'Large\' amount in cycle list");
             this.checkBoxAmountInclude3.UseVisualStyleBackColor = true;
-            this.checkBoxAmountInclude3.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxAmountInclude3.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxAmountInclude4
             // 
@@ -463,7 +463,7 @@ namespace Renveren
             this.checkBoxAmountInclude4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxAmountInclude4, "Include \'Huge\' amount in cycle list");
             this.checkBoxAmountInclude4.UseVisualStyleBackColor = true;
-            this.checkBoxAmountInclude4.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxAmountInclude4.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxAutoZoomOut
             // 
@@ -479,7 +479,7 @@ namespace Renveren
             this.checkBoxAutoZoomOut.Text = "Turn \'Zoom Off\' after";
             this.toolTip1.SetToolTip(this.checkBoxAutoZoomOut, "When idle for so many seconds");
             this.checkBoxAutoZoomOut.UseVisualStyleBackColor = true;
-            this.checkBoxAutoZoomOut.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxAutoZoomOut.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxClampEdge
             // 
@@ -496,7 +496,7 @@ namespace Renveren
             this.checkBoxClampEdge.Text = "Clamp Edge";
             this.toolTip1.SetToolTip(this.checkBoxClampEdge, "Clamp edge of zoomed view within screen space");
             this.checkBoxClampEdge.UseVisualStyleBackColor = false;
-            this.checkBoxClampEdge.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxClampEdge.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxColourAdjustSimulate
             // 
@@ -509,7 +509,7 @@ namespace Renveren
             this.checkBoxColourAdjustSimulate.TabIndex = 7;
             this.checkBoxColourAdjustSimulate.Text = "Simulate";
             this.checkBoxColourAdjustSimulate.UseVisualStyleBackColor = true;
-            this.checkBoxColourAdjustSimulate.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxColourAdjustSimulate.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxColourContrastInvert
             // 
@@ -522,7 +522,7 @@ namespace Renveren
             this.checkBoxColourContrastInvert.TabIndex = 14;
             this.checkBoxColourContrastInvert.Text = "Invert";
             this.checkBoxColourContrastInvert.UseVisualStyleBackColor = true;
-            this.checkBoxColourContrastInvert.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxColourContrastInvert.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxColourInclude1
             // 
@@ -543,7 +543,7 @@ namespace Renveren
             this.checkBoxColourInclude1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxColourInclude1, "Include \'Default Mode\' in cycle list");
             this.checkBoxColourInclude1.UseVisualStyleBackColor = false;
-            this.checkBoxColourInclude1.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxColourInclude1.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxColourInclude2
             // 
@@ -564,7 +564,7 @@ namespace Renveren
             this.checkBoxColourInclude2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxColourInclude2, "Include \'Invert Mode\' in cycle list");
             this.checkBoxColourInclude2.UseVisualStyleBackColor = false;
-            this.checkBoxColourInclude2.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxColourInclude2.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxColourInclude3
             // 
@@ -583,7 +583,7 @@ namespace Renveren
             this.checkBoxColourInclude3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxColourInclude3, "Include \'Saturate Mode\' in cycle list");
             this.checkBoxColourInclude3.UseVisualStyleBackColor = false;
-            this.checkBoxColourInclude3.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxColourInclude3.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxColourInclude4
             // 
@@ -602,7 +602,7 @@ namespace Renveren
             this.checkBoxColourInclude4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxColourInclude4, "Include \'Tint Mode\' in cycle list");
             this.checkBoxColourInclude4.UseVisualStyleBackColor = false;
-            this.checkBoxColourInclude4.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxColourInclude4.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxColourInclude5
             // 
@@ -621,7 +621,7 @@ namespace Renveren
             this.checkBoxColourInclude5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxColourInclude5, "Include \'Contrast Mode\' in cycle list");
             this.checkBoxColourInclude5.UseVisualStyleBackColor = false;
-            this.checkBoxColourInclude5.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxColourInclude5.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxColourSameAsZoomSpeed
             // 
@@ -637,7 +637,7 @@ namespace Renveren
             this.checkBoxColourSameAsZoomSpeed.Text = "Locked";
             this.toolTip1.SetToolTip(this.checkBoxColourSameAsZoomSpeed, "Lock \'Colour Transition\' to \'Zoom Speed\'");
             this.checkBoxColourSameAsZoomSpeed.UseVisualStyleBackColor = true;
-            this.checkBoxColourSameAsZoomSpeed.CheckStateChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxColourSameAsZoomSpeed.CheckStateChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxKeyboardEnabled
             // 
@@ -653,7 +653,7 @@ namespace Renveren
             this.checkBoxKeyboardEnabled.Text = "Enabled";
             this.toolTip1.SetToolTip(this.checkBoxKeyboardEnabled, "Enable keyboard shortcuts");
             this.checkBoxKeyboardEnabled.UseVisualStyleBackColor = true;
-            this.checkBoxKeyboardEnabled.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxKeyboardEnabled.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxMouseAccelerate
             // 
@@ -668,7 +668,7 @@ namespace Renveren
             this.checkBoxMouseAccelerate.Text = "Accelerate";
             this.toolTip1.SetToolTip(this.checkBoxMouseAccelerate, "Accelerate amount of zoom");
             this.checkBoxMouseAccelerate.UseVisualStyleBackColor = true;
-            this.checkBoxMouseAccelerate.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxMouseAccelerate.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxMouseAltKey
             // 
@@ -685,7 +685,7 @@ namespace Renveren
             this.checkBoxMouseAltKey.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxMouseAltKey, "Include \'Alt Key\'");
             this.checkBoxMouseAltKey.UseVisualStyleBackColor = true;
-            this.checkBoxMouseAltKey.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxMouseAltKey.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxMouseCtrlKey
             // 
@@ -704,7 +704,7 @@ namespace Renveren
             this.checkBoxMouseCtrlKey.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxMouseCtrlKey, "Include \'Control key\'");
             this.checkBoxMouseCtrlKey.UseVisualStyleBackColor = true;
-            this.checkBoxMouseCtrlKey.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxMouseCtrlKey.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxMouseFlip
             // 
@@ -720,7 +720,7 @@ namespace Renveren
             this.toolTip1.SetToolTip(this.checkBoxMouseFlip, "Flip direction of zoom with mouse wheel");
             this.checkBoxMouseFlip.UseVisualStyleBackColor = true;
             this.checkBoxMouseFlip.Visible = false;
-            this.checkBoxMouseFlip.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxMouseFlip.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxMouseShiftKey
             // 
@@ -737,7 +737,7 @@ namespace Renveren
             this.checkBoxMouseShiftKey.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxMouseShiftKey, "Include \'Shift Key\'");
             this.checkBoxMouseShiftKey.UseVisualStyleBackColor = true;
-            this.checkBoxMouseShiftKey.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxMouseShiftKey.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxMouseWinKey
             // 
@@ -754,7 +754,7 @@ namespace Renveren
             this.checkBoxMouseWinKey.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxMouseWinKey, "Include \'Windows Key\'");
             this.checkBoxMouseWinKey.UseVisualStyleBackColor = true;
-            this.checkBoxMouseWinKey.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxMouseWinKey.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxPartyMode
             // 
@@ -767,7 +767,7 @@ namespace Renveren
             this.checkBoxPartyMode.TabIndex = 11;
             this.checkBoxPartyMode.Text = "Random";
             this.checkBoxPartyMode.UseVisualStyleBackColor = true;
-            this.checkBoxPartyMode.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxPartyMode.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxProVersion
             // 
@@ -779,7 +779,7 @@ namespace Renveren
             this.checkBoxProVersion.Text = "Advanced Mode";
             this.toolTip1.SetToolTip(this.checkBoxProVersion, "Enable advanced settings");
             this.checkBoxProVersion.UseVisualStyleBackColor = true;
-            this.checkBoxProVersion.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxProVersion.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxPushEdge
             // 
@@ -796,7 +796,7 @@ namespace Renveren
             this.checkBoxPushEdge.Text = "Push Edge";
             this.toolTip1.SetToolTip(this.checkBoxPushEdge, "Push edge of zoomed view when focus reaches edge");
             this.checkBoxPushEdge.UseVisualStyleBackColor = false;
-            this.checkBoxPushEdge.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxPushEdge.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxSpeedInclude0
             // 
@@ -816,7 +816,7 @@ namespace Renveren
             this.checkBoxSpeedInclude0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxSpeedInclude0, "Include \'Slowest\' speed in cycle list");
             this.checkBoxSpeedInclude0.UseVisualStyleBackColor = true;
-            this.checkBoxSpeedInclude0.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxSpeedInclude0.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxSpeedInclude1
             // 
@@ -834,7 +834,7 @@ namespace Renveren
             this.checkBoxSpeedInclude1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxSpeedInclude1, "Include \'Slow\' speed in cycle list");
             this.checkBoxSpeedInclude1.UseVisualStyleBackColor = true;
-            this.checkBoxSpeedInclude1.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxSpeedInclude1.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxSpeedInclude2
             // 
@@ -854,7 +854,7 @@ namespace Renveren
             this.checkBoxSpeedInclude2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxSpeedInclude2, "Include \'Medium\' speed in cycle list");
             this.checkBoxSpeedInclude2.UseVisualStyleBackColor = true;
-            this.checkBoxSpeedInclude2.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxSpeedInclude2.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxSpeedInclude3
             // 
@@ -872,7 +872,7 @@ namespace Renveren
             this.checkBoxSpeedInclude3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxSpeedInclude3, "Include \'Fast\' speed in cycle list");
             this.checkBoxSpeedInclude3.UseVisualStyleBackColor = true;
-            this.checkBoxSpeedInclude3.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxSpeedInclude3.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxSpeedInclude4
             // 
@@ -892,7 +892,7 @@ namespace Renveren
             this.checkBoxSpeedInclude4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxSpeedInclude4, "Include \'Instant\' speed in cycle list");
             this.checkBoxSpeedInclude4.UseVisualStyleBackColor = true;
-            this.checkBoxSpeedInclude4.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxSpeedInclude4.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxTrackFocus
             // 
@@ -907,7 +907,7 @@ namespace Renveren
             this.checkBoxTrackFocus.Text = "Track Focus";
             this.toolTip1.SetToolTip(this.checkBoxTrackFocus, "Track focus UI element");
             this.checkBoxTrackFocus.UseVisualStyleBackColor = true;
-            this.checkBoxTrackFocus.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxTrackFocus.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxTrackInclude1
             // 
@@ -928,7 +928,7 @@ namespace Renveren
             this.checkBoxTrackInclude1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxTrackInclude1, "Include \'Centred Mode\' in cycle list");
             this.checkBoxTrackInclude1.UseVisualStyleBackColor = false;
-            this.checkBoxTrackInclude1.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxTrackInclude1.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxTrackInclude2
             // 
@@ -947,7 +947,7 @@ namespace Renveren
             this.checkBoxTrackInclude2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxTrackInclude2, "Include \'Consistent Mode\' in cycle list");
             this.checkBoxTrackInclude2.UseVisualStyleBackColor = false;
-            this.checkBoxTrackInclude2.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxTrackInclude2.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxTrackInclude3
             // 
@@ -968,7 +968,7 @@ namespace Renveren
             this.checkBoxTrackInclude3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxTrackInclude3, "Include \'Border Mode\' in cycle list");
             this.checkBoxTrackInclude3.UseVisualStyleBackColor = false;
-            this.checkBoxTrackInclude3.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxTrackInclude3.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxTrackInclude4
             // 

@@ -696,7 +696,7 @@ namespace Renveren
 		/// dictionary keyed by the sender, so a control wired here must be in the matching
 		/// dictionary.
 		/// </summary>
-		private void windowProc(object sender, EventArgs e)
+		private void settingControl_Changed(object sender, EventArgs e)
 		{
 			if (sender is CheckBox)
 			{

@@ -6,7 +6,7 @@ namespace Renveren
 {
     public partial class SettingsForm : Form
     {
-        #region  designer stops
+        #region Windows Form Designer generated code
       /// <summary>
       /// Defaults are set before handlers attach, so loading raises no change events.
       /// </summary>
@@ -292,7 +292,7 @@ namespace Renveren
             this.checkBoxCursorKeysArrows.Text = "Enabled";
             this.toolTip1.SetToolTip(this.checkBoxCursorKeysArrows, "Use arrow keys to move Cursor");
             this.checkBoxCursorKeysArrows.UseVisualStyleBackColor = true;
-            this.checkBoxCursorKeysArrows.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxCursorKeysArrows.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // panelCursorKeysModifiers
             // 
@@ -685,7 +685,7 @@ namespace Renveren
             this.checkBoxCursorKeysWASD.Text = "Enabled";
             this.toolTip1.SetToolTip(this.checkBoxCursorKeysWASD, "Use W,A,S,D to move cursor");
             this.checkBoxCursorKeysWASD.UseVisualStyleBackColor = true;
-            this.checkBoxCursorKeysWASD.CheckedChanged += new System.EventHandler(this.windowProc);
+            this.checkBoxCursorKeysWASD.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // label11
             // 
@@ -741,7 +741,7 @@ namespace Renveren
             0,
             0,
             0});
-            this.numericRefreshRate.ValueChanged += new System.EventHandler(this.windowProc);
+            this.numericRefreshRate.ValueChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // label5
             // 
@@ -905,7 +905,7 @@ namespace Renveren
             0,
             0,
             0});
-            this.numericFrameSize.ValueChanged += new System.EventHandler(this.windowProc);
+            this.numericFrameSize.ValueChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // labelFrameSize
             // 
@@ -999,7 +999,7 @@ namespace Renveren
             0,
             0,
             0});
-            this.numericBorderSize.ValueChanged += new System.EventHandler(this.windowProc);
+            this.numericBorderSize.ValueChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // labelBorderSize
             // 

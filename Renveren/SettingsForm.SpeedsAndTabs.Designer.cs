@@ -30,7 +30,7 @@ namespace Renveren
             0,
             0,
             0});
-            this.numericBorderSize2.ValueChanged += new System.EventHandler(this.windowProc);
+            this.numericBorderSize2.ValueChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // labelBorderSize2
             // 
