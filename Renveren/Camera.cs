@@ -158,7 +158,7 @@ namespace Renveren
 			if (magnifier == null)
 				throw new ArgumentNullException("magnifier");
 			if (guiFocus == null)
-				throw new ArgumentNullException("Guifocus");
+				throw new ArgumentNullException("guiFocus");
 
 			_s = settings;
 			_input = input;
@@ -442,7 +442,7 @@ namespace Renveren
 			if (_s.Settings.TrackFocus)
 			{
 				// ignore shift, control, alt, windows, because of keyboard shortcuts.
-				if (!((e.KeyValue == 160) | (e.KeyValue == 161) | (e.KeyValue == 162) | (e.KeyValue == 163) | (e.KeyValue == 164) | (e.KeyValue == 165)))
+				if (!((e.KeyCode == Keys.LShiftKey) | (e.KeyCode == Keys.RShiftKey) | (e.KeyCode == Keys.LControlKey) | (e.KeyCode == Keys.RControlKey) | (e.KeyCode == Keys.LMenu) | (e.KeyCode == Keys.RMenu)))
 				{
 					isKeyDown = true;
 					NeedsUpdate = true;
@@ -989,13 +989,9 @@ namespace Renveren
 
 				// convert the key angle to radians and accelerate in that direction
 
-				double? radians;
 				if (keyAngle != null)
 				{
-					radians = keyAngle;
-					if (radians != null)
-						radians = 0.017453292519943295 * (double)radians;
-					keyAngle = radians;
+					keyAngle = Math.PI / 180 * keyAngle;
 
 					// An angle of 0 points down the screen, and 90 points right. Sine gives the x
 					// part, and cosine gives the y part.
@@ -1835,7 +1831,7 @@ namespace Renveren
 					// of the view.
 					if (Camera.Zoom.Factor == 1)
 					{
-						_magnifier.Update((float)0, 0, 0);
+						_magnifier.Update(0, 0, 0);
 					}
 					else
 					{

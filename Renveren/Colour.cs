@@ -198,10 +198,10 @@ namespace Renveren
 					case 3: randomTimer = (int)(32 / deltaTime); break;
 					case 4: randomTimer = (int)(16 / deltaTime); break;
 				}
-				// Keeps picking until the choice differs from the previous one and is not 12.
+				// Keeps picking until the choice differs from the previous one and is not Black.
 				do
 					choice = random.Next(0, Enum.GetNames(typeof(TintColour)).Length);
-				while (Math.Abs(choice - randomPre) < 1 || choice == 12);
+				while (Math.Abs(choice - randomPre) < 1 || choice == (int)TintColour.Black);
 				randomPre = choice;
 			}
 			switch ((TintColour)choice)

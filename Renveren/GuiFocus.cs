@@ -62,7 +62,7 @@ namespace Renveren
                 return;
             }
 
-            using (var t = new RenverenEventSource.ScopeTrace("Registering focus handlers", RenverenEventSource.ScopeTrace.Category.Info))
+            using (new RenverenEventSource.ScopeTrace("Registering focus handlers", RenverenEventSource.ScopeTrace.Category.Info))
             {
                 Automation.AddAutomationFocusChangedEventHandler(OnFocusChange);
                 Automation.AddAutomationEventHandler(TextPattern.TextSelectionChangedEvent, AutomationElement.RootElement, TreeScope.Subtree, OnSelectionChanged);
@@ -72,7 +72,7 @@ namespace Renveren
             // added them.
             _shutdown.WaitOne();
 
-            using (var t = new RenverenEventSource.ScopeTrace("Shutting down focus", RenverenEventSource.ScopeTrace.Category.Info))
+            using (new RenverenEventSource.ScopeTrace("Shutting down focus", RenverenEventSource.ScopeTrace.Category.Info))
             {
                 // Removal failures are ignored so that the thread always ends and Join cannot hang
                 // on them.

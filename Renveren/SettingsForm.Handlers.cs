@@ -548,13 +548,13 @@ namespace Renveren
 			// A press of a modifier, Esc or Backspace alone only updates the shown modifiers; a
 			// binding is stored only once some other key arrives.
 			// The key code alone: under Mono, KeyValue carries the modifier bits as well.
-			if ((int)e.KeyCode != 17 &&										// CTRL key
-				(int)e.KeyCode != 91 &&										// L_WINDOWS_KEY key
-				(int)e.KeyCode != 92 &&                                     // R_WINDOWS_KEY key
-				(int)e.KeyCode != 18 &&										// ALT key
-				(int)e.KeyCode != 16 &&										// SHIFT key
-				(int)e.KeyCode != 27 &&										// ESC key
-				(int)e.KeyCode != 8                                         // BACK key
+			if (e.KeyCode != Keys.ControlKey &&
+				e.KeyCode != Keys.LWin &&
+				e.KeyCode != Keys.RWin &&
+				e.KeyCode != Keys.Menu &&
+				e.KeyCode != Keys.ShiftKey &&
+				e.KeyCode != Keys.Escape &&
+				e.KeyCode != Keys.Back
 				)
 			{
 				textBox.Text += e.KeyCode.ToString();

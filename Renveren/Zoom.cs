@@ -15,7 +15,7 @@ namespace Renveren
         private IReadOnlySettingsManager _s;
         private Magnifier _magnifier;
         private Input _input;
-        private Focus _focus;
+        private GuiFocus _focus;
 
         private bool zoomOn;
 
@@ -91,7 +91,7 @@ namespace Renveren
         private bool isKeyPressed;
         private bool isKeyDown;
 
-        public Zoom(IReadOnlySettingsManager settings, Input input, Magnifier magnifier, Focus focus)
+        public Zoom(IReadOnlySettingsManager settings, Input input, Magnifier magnifier, GuiFocus focus)
         {
             if (settings == null)
             {
@@ -152,7 +152,7 @@ namespace Renveren
         /// accepts only single text selection (caret) changes. TrackFocus alone accepts Any and
         /// multi-selection changes. With both off, nothing is accepted.
         /// </summary>
-        private void Focus_FocusChanged(object sender, Focus.FocusChangedEventArgs e)
+        private void Focus_FocusChanged(object sender, GuiFocus.FocusChangedEventArgs e)
         {
             if (e.FocusRect != guiFocusPre)
             {
@@ -166,7 +166,7 @@ namespace Renveren
                     }
                     else
                     {
-                        if (e.Type == Focus.FocusChangeType.SingleTextSelectionChanged)
+                        if (e.Type == GuiFocus.FocusChangeType.SingleTextSelectionChanged)
                         {
                             guiFocusRect = e.FocusRect;
                             NeedsUpdate = true;
@@ -178,7 +178,7 @@ namespace Renveren
                 {
                     if (_s.Settings.TrackFocus)
                     {
-                        if (e.Type == Focus.FocusChangeType.Any || e.Type == Focus.FocusChangeType.MultiTextSelectionChanged)
+                        if (e.Type == GuiFocus.FocusChangeType.Any || e.Type == GuiFocus.FocusChangeType.MultiTextSelectionChanged)
                         {
                             guiFocusRect = e.FocusRect;
                             NeedsUpdate = true;
