@@ -350,13 +350,13 @@ namespace Renveren
         {
             // The Bindings list and the four cyclers get their own copies, so editing the copy
             // leaves the original as it was.
-            RenverenSettings gs = (RenverenSettings)MemberwiseClone();
-            gs.Bindings = new List<KeyBinding>(Bindings);
-            gs.ZoomSpeedActual = ZoomSpeedActual.ShallowCopy();
-            gs.ZoomAmountActual = ZoomAmountActual.ShallowCopy();
-            gs.CurrentTrackModeActual = CurrentTrackModeActual.ShallowCopy();
-            gs.CurrentColourModeActual = CurrentColourModeActual.ShallowCopy();
-            return gs;
+            RenverenSettings copy = (RenverenSettings)MemberwiseClone();
+            copy.Bindings = new List<KeyBinding>(Bindings);
+            copy.ZoomSpeedActual = ZoomSpeedActual.ShallowCopy();
+            copy.ZoomAmountActual = ZoomAmountActual.ShallowCopy();
+            copy.CurrentTrackModeActual = CurrentTrackModeActual.ShallowCopy();
+            copy.CurrentColourModeActual = CurrentColourModeActual.ShallowCopy();
+            return copy;
         }
 
         // Keep this at the bottom in case the field initialisers need to touch previous fields
